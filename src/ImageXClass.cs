@@ -759,5 +759,22 @@ namespace IMAGEXLib
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void AboutBox();
+        public virtual extern event _DImageXEvents_ClickEventHandler Click;
+        public virtual extern event _DImageXEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DImageXEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DImageXEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DImageXEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DImageXEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DImageXEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DImageXEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DImageXEvents_PaintEventHandler Paint;
+        public virtual extern event _DImageXEvents_PrePaintEventHandler PrePaint;
+        public virtual extern event _DImageXEvents_EndSelectionEventHandler EndSelection;
+        public virtual extern event _DImageXEvents_FileDroppedEventHandler FileDropped;
+        public virtual extern event _DImageXEvents_FileProgressEventHandler FileProgress;
+        public virtual extern event _DImageXEvents_PluginMenuInfoEventHandler PluginMenuInfo;
+        public virtual extern event _DImageXEvents_AcquiredEventHandler Acquired;
+        public virtual extern event _DImageXEvents_MouseEnterEventHandler MouseEnter;
+        public virtual extern event _DImageXEvents_MouseLeaveEventHandler MouseLeave;
     }
 }

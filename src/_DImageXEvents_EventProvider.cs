@@ -1306,5 +1306,109 @@ namespace IMAGEXLib
             // accessors run.
             System.GC.SuppressFinalize(this);
         }
+
+        // The interface's events, each handed to its add_ and remove_ method above; the runtime
+        // reaches those methods only through these explicit implementations.
+        event _DImageXEvents_ClickEventHandler _DImageXEvents_Event.Click
+        {
+            add { this.add_Click(value); }
+            remove { this.remove_Click(value); }
+        }
+
+        event _DImageXEvents_DblClickEventHandler _DImageXEvents_Event.DblClick
+        {
+            add { this.add_DblClick(value); }
+            remove { this.remove_DblClick(value); }
+        }
+
+        event _DImageXEvents_KeyDownEventHandler _DImageXEvents_Event.KeyDown
+        {
+            add { this.add_KeyDown(value); }
+            remove { this.remove_KeyDown(value); }
+        }
+
+        event _DImageXEvents_KeyPressEventHandler _DImageXEvents_Event.KeyPress
+        {
+            add { this.add_KeyPress(value); }
+            remove { this.remove_KeyPress(value); }
+        }
+
+        event _DImageXEvents_KeyUpEventHandler _DImageXEvents_Event.KeyUp
+        {
+            add { this.add_KeyUp(value); }
+            remove { this.remove_KeyUp(value); }
+        }
+
+        event _DImageXEvents_MouseDownEventHandler _DImageXEvents_Event.MouseDown
+        {
+            add { this.add_MouseDown(value); }
+            remove { this.remove_MouseDown(value); }
+        }
+
+        event _DImageXEvents_MouseMoveEventHandler _DImageXEvents_Event.MouseMove
+        {
+            add { this.add_MouseMove(value); }
+            remove { this.remove_MouseMove(value); }
+        }
+
+        event _DImageXEvents_MouseUpEventHandler _DImageXEvents_Event.MouseUp
+        {
+            add { this.add_MouseUp(value); }
+            remove { this.remove_MouseUp(value); }
+        }
+
+        event _DImageXEvents_PaintEventHandler _DImageXEvents_Event.Paint
+        {
+            add { this.add_Paint(value); }
+            remove { this.remove_Paint(value); }
+        }
+
+        event _DImageXEvents_PrePaintEventHandler _DImageXEvents_Event.PrePaint
+        {
+            add { this.add_PrePaint(value); }
+            remove { this.remove_PrePaint(value); }
+        }
+
+        event _DImageXEvents_EndSelectionEventHandler _DImageXEvents_Event.EndSelection
+        {
+            add { this.add_EndSelection(value); }
+            remove { this.remove_EndSelection(value); }
+        }
+
+        event _DImageXEvents_FileDroppedEventHandler _DImageXEvents_Event.FileDropped
+        {
+            add { this.add_FileDropped(value); }
+            remove { this.remove_FileDropped(value); }
+        }
+
+        event _DImageXEvents_FileProgressEventHandler _DImageXEvents_Event.FileProgress
+        {
+            add { this.add_FileProgress(value); }
+            remove { this.remove_FileProgress(value); }
+        }
+
+        event _DImageXEvents_PluginMenuInfoEventHandler _DImageXEvents_Event.PluginMenuInfo
+        {
+            add { this.add_PluginMenuInfo(value); }
+            remove { this.remove_PluginMenuInfo(value); }
+        }
+
+        event _DImageXEvents_AcquiredEventHandler _DImageXEvents_Event.Acquired
+        {
+            add { this.add_Acquired(value); }
+            remove { this.remove_Acquired(value); }
+        }
+
+        event _DImageXEvents_MouseEnterEventHandler _DImageXEvents_Event.MouseEnter
+        {
+            add { this.add_MouseEnter(value); }
+            remove { this.remove_MouseEnter(value); }
+        }
+
+        event _DImageXEvents_MouseLeaveEventHandler _DImageXEvents_Event.MouseLeave
+        {
+            add { this.add_MouseLeave(value); }
+            remove { this.remove_MouseLeave(value); }
+        }
     }
 }

@@ -21,7 +21,7 @@ events.Click += () => Console.WriteLine("clicked");
 for (int i = 0; i < args.Length; i++)
 {
     int number = i + 1;
-    control.Raise(s => s.FileDropped(args[number - 1], 40 * number, 30 * number, args.Length, number));
+    control.Raise(s => s.FileDropped(args[i], 40 * number, 30 * number, args.Length, number));
 }
 control.Raise(s => s.Click());
 

@@ -16,10 +16,10 @@ public class DeclarationTests
         Assert.True(creatable.IsAssignableFrom(coClass));
 
         var drifted = coClass.GetInterfaces()
-            .SelectMany(i => coClass.GetInterfaceMap(i) is var map
-                ? map.InterfaceMethods.Zip(map.TargetMethods) : default)
-            .Where(m => m.First.GetCustomAttribute<DispIdAttribute>() != null)
-            .Where(m => m.First.GetCustomAttribute<DispIdAttribute>().Value != m.Second.GetCustomAttribute<DispIdAttribute>()?.Value)
+            .Select(coClass.GetInterfaceMap)
+            .SelectMany(map => map.InterfaceMethods.Zip(map.TargetMethods))
+            .Select(m => (m.First, Declared: m.First.GetCustomAttribute<DispIdAttribute>(), Implemented: m.Second.GetCustomAttribute<DispIdAttribute>()))
+            .Where(m => m.Declared != null && m.Declared.Value != m.Implemented?.Value)
             .Select(m => m.First.DeclaringType.Name + "." + m.First.Name)
             .ToList();
         Assert.Empty(drifted);

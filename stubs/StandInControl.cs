@@ -21,23 +21,24 @@ namespace IMAGEXLib.StandIn
         /// <summary>CONNECT_E_NOCONNECTION, the HRESULT a COM container fails with.</summary>
         public const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
 
-        private readonly StandInConnectionPoint m_Point;
+        private readonly StandInConnectionPoint m_Point = new StandInConnectionPoint();
+        private readonly bool m_HasEventConnectionPoint;
 
         public StandInControl(bool hasEventConnectionPoint = true)
         {
-            m_Point = hasEventConnectionPoint ? new StandInConnectionPoint() : null;
+            m_HasEventConnectionPoint = hasEventConnectionPoint;
         }
 
         /// <summary>How many times FindConnectionPoint was called.</summary>
         public int Lookups { get; private set; }
 
         /// <summary>How many sinks are advised now.</summary>
-        public int SinkCount => m_Point == null ? 0 : m_Point.Sinks.Count;
+        public int SinkCount => m_Point.Sinks.Count;
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
             Lookups++;
-            if (m_Point == null || riid != typeof(_DImageXEvents).GUID)
+            if (!m_HasEventConnectionPoint || riid != typeof(_DImageXEvents).GUID)
             {
                 throw new COMException("No connection point for " + riid, CONNECT_E_NOCONNECTION);
             }
@@ -53,7 +54,6 @@ namespace IMAGEXLib.StandIn
         /// </summary>
         public void Raise(Action<_DImageXEvents> call)
         {
-            if (m_Point == null) return;
             foreach (var sink in m_Point.Sinks.Values.ToList())
             {
                 call(sink);

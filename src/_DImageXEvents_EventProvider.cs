@@ -21,13 +21,13 @@ namespace IMAGEXLib
         private System.WeakReference m_wkConnectionPointContainer;
         /// <summary>
         /// Holds one sink per added handler, of every event kind. It is null before the first add
-        /// and again after the last sink is removed. The remove accessors treat null as "nothing to
-        /// remove".
+        /// and again after the last sink is removed or at Dispose. The remove accessors treat null as
+        /// "nothing to remove".
         /// </summary>
         private System.Collections.ArrayList m_aEventSinkHelpers;
         /// <summary>
-        /// Null means not yet connected, or released after the last sink left. Every add accessor
-        /// checks this field to decide whether Init must run first.
+        /// Null means not yet connected, or released after the last sink left or at Dispose. Every
+        /// add accessor checks this field to decide whether Init must run first.
         /// </summary>
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         /// <summary>
@@ -1302,8 +1302,27 @@ namespace IMAGEXLib
 
         public void Dispose()
         {
-            // Only finalization is suppressed here. Sinks stay advised until their remove
-            // accessors run.
+            // Handlers still attached when the control goes: every listed sink is unadvised and
+            // the connection point released, as removing the last handler does.
+            bool __lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref __lockTaken);
+                if ((null != this.m_ConnectionPoint))
+                {
+                    foreach (IMAGEXLib._DImageXEvents_SinkHelper tmp_EventSink in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(tmp_EventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (__lockTaken) System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
 

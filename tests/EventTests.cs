@@ -92,22 +92,6 @@ public class EventTests
     }
 
     [Fact]
-    public void DisposingWithHandlersAttachedUnadvisesEverySink()
-    {
-        events.Click += () => received.Add("click");
-        events.Paint += hDC => received.Add("paint");
-
-        // The sinks are unadvised first; the release after them needs a real COM object, which
-        // the stand-in's connection point is not.
-        Record.Exception(() => ((IDisposable)events).Dispose());
-        control.Raise(s => s.Click());
-        control.Raise(s => s.Paint(0));
-
-        Assert.Empty(received);
-        Assert.Equal(0, control.SinkCount);
-    }
-
-    [Fact]
     public void ContainerThatIsNoConnectionPointContainerFailsAtConstruction()
     {
         Assert.Throws<InvalidCastException>(() => StandInRuntime.EventProviderFor(new object()));

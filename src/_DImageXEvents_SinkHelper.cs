@@ -52,44 +52,44 @@ namespace IMAGEXLib
         /// The key code is passed by ref, so a handler may change it and the new value goes back to
         /// the event source. Only the last handler in a multicast delegate decides the final value.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
-            if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref a, b);
+            if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref KeyCode, Shift);
         }
 
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
-            if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref a);
+            if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref KeyAscii);
         }
 
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
-            if (m_KeyUpDelegate != null) m_KeyUpDelegate(ref a, b);
+            if (m_KeyUpDelegate != null) m_KeyUpDelegate(ref KeyCode, Shift);
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Shift, int X, int Y)
         {
-            if (m_MouseDownDelegate != null) m_MouseDownDelegate(a, b, c, d);
+            if (m_MouseDownDelegate != null) m_MouseDownDelegate(Button, Shift, X, Y);
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short Shift, int X, int Y)
         {
-            if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(a, b, c, d);
+            if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(Button, Shift, X, Y);
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short Shift, int X, int Y)
         {
-            if (m_MouseUpDelegate != null) m_MouseUpDelegate(a, b, c, d);
+            if (m_MouseUpDelegate != null) m_MouseUpDelegate(Button, Shift, X, Y);
         }
 
-        public void Paint(int a)
+        public void Paint(int hDC)
         {
-            if (m_PaintDelegate != null) m_PaintDelegate(a);
+            if (m_PaintDelegate != null) m_PaintDelegate(hDC);
         }
 
-        public void PrePaint(int a)
+        public void PrePaint(int hDC)
         {
-            if (m_PrePaintDelegate != null) m_PrePaintDelegate(a);
+            if (m_PrePaintDelegate != null) m_PrePaintDelegate(hDC);
         }
 
         public void EndSelection()
@@ -101,19 +101,19 @@ namespace IMAGEXLib
         /// The string and the four integers are passed through unchanged. The sink gives them no
         /// meaning and does not check them.
         /// </summary>
-        public void FileDropped(string a, int b, int c, int d, int e)
+        public void FileDropped(string Filename, int PositionX, int PositionY, int FileCount, int FileNumber)
         {
-            if (m_FileDroppedDelegate != null) m_FileDroppedDelegate(a, b, c, d, e);
+            if (m_FileDroppedDelegate != null) m_FileDroppedDelegate(Filename, PositionX, PositionY, FileCount, FileNumber);
         }
 
-        public void FileProgress(int a)
+        public void FileProgress(int Percent)
         {
-            if (m_FileProgressDelegate != null) m_FileProgressDelegate(a);
+            if (m_FileProgressDelegate != null) m_FileProgressDelegate(Percent);
         }
 
-        public void PluginMenuInfo(string a, string b, string c)
+        public void PluginMenuInfo(string PluginName, string MenuName, string EntryPoint)
         {
-            if (m_PluginMenuInfoDelegate != null) m_PluginMenuInfoDelegate(a, b, c);
+            if (m_PluginMenuInfoDelegate != null) m_PluginMenuInfoDelegate(PluginName, MenuName, EntryPoint);
         }
 
         public void Acquired()

@@ -44,27 +44,27 @@ namespace IMAGEXLib
             // These 16 bytes, in this order, are the interface ID handed to FindConnectionPoint.
             // Changing any of them looks up a different outgoing interface.
             byte[] tmp_guid_bytes = new byte[16];
-            tmp_guid_bytes[0] = ((byte)(165));
-            tmp_guid_bytes[1] = ((byte)(46));
-            tmp_guid_bytes[2] = ((byte)(143));
-            tmp_guid_bytes[3] = ((byte)(76));
-            tmp_guid_bytes[4] = ((byte)(173));
-            tmp_guid_bytes[5] = ((byte)(248));
-            tmp_guid_bytes[6] = ((byte)(79));
-            tmp_guid_bytes[7] = ((byte)(66));
-            tmp_guid_bytes[8] = ((byte)(177));
-            tmp_guid_bytes[9] = ((byte)(38));
-            tmp_guid_bytes[10] = ((byte)(186));
-            tmp_guid_bytes[11] = ((byte)(112));
-            tmp_guid_bytes[12] = ((byte)(173));
-            tmp_guid_bytes[13] = ((byte)(74));
-            tmp_guid_bytes[14] = ((byte)(91));
-            tmp_guid_bytes[15] = ((byte)(128));
+            tmp_guid_bytes[0] = 165;
+            tmp_guid_bytes[1] = 46;
+            tmp_guid_bytes[2] = 143;
+            tmp_guid_bytes[3] = 76;
+            tmp_guid_bytes[4] = 173;
+            tmp_guid_bytes[5] = 248;
+            tmp_guid_bytes[6] = 79;
+            tmp_guid_bytes[7] = 66;
+            tmp_guid_bytes[8] = 177;
+            tmp_guid_bytes[9] = 38;
+            tmp_guid_bytes[10] = 186;
+            tmp_guid_bytes[11] = 112;
+            tmp_guid_bytes[12] = 173;
+            tmp_guid_bytes[13] = 74;
+            tmp_guid_bytes[14] = 91;
+            tmp_guid_bytes[15] = 128;
             tmp_guid = new System.Guid(tmp_guid_bytes);
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
             // Set before the list is created, so if this line were reached but the next one threw,
             // a later add would skip Init and find no list.
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // A new list replaces whatever was there. This is only reached when the connection was
             // absent, so no live sinks are dropped.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -158,7 +158,7 @@ namespace IMAGEXLib
                             // Reached only when the removed sink was the last of every kind. It
                             // has already been unadvised, so the connection point is released with
                             // no sinks attached.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             // Cleared together with the list, so the next add of any kind runs
                             // Init and looks up the connection point again.
                             this.m_ConnectionPoint = null;
@@ -234,7 +234,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -305,7 +305,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -374,7 +374,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -443,7 +443,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -512,7 +512,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -581,7 +581,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -650,7 +650,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -719,7 +719,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -790,7 +790,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -859,7 +859,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -928,7 +928,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -997,7 +997,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -1066,7 +1066,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -1135,7 +1135,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -1204,7 +1204,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -1275,7 +1275,7 @@ namespace IMAGEXLib
                             {
                                 break;
                             }
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                             break;
@@ -1314,7 +1314,7 @@ namespace IMAGEXLib
                     {
                         this.m_ConnectionPoint.Unadvise(tmp_EventSink.m_dwCookie);
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(((System.Object)(this.m_ConnectionPoint)));
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     this.m_ConnectionPoint = null;
                     this.m_aEventSinkHelpers = null;
                 }
